@@ -1,0 +1,7 @@
+namespace RenraRio.Api.Domain
+{
+    public class TradeDetailResult401 : TradeDetailResult
+    {
+
+    }
+}

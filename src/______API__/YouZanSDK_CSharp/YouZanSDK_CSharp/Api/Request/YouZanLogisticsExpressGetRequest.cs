@@ -1,0 +1,41 @@
+using System;
+using System.Collections.Generic;
+using RenraRio.Api.Response;
+
+namespace RenraRio.Api.Request
+{
+        public class YouZanLogisticsExpressGetRequest : IRequest<YouZanLogisticsExpressGetResponse>
+        {
+            #region IY2YunRequest 成员
+
+            public string GetApiName()
+            {
+                return "youzan.logistics.express.get";
+            }
+
+            public string GetApiVersion()
+            {
+                return "3.0.0";
+            }
+
+            public IDictionary<string, object> GetParameters()
+            {
+                var parameters = new Dictionary<string, object>();
+                return parameters;
+            }
+            public String ResponseJsonPrefix(String strRet)
+            {
+                return strRet;
+            }
+            #endregion
+
+            #region IY2YunRequest 成员
+
+            public void Validate()
+            {
+            }
+
+            #endregion
+        }
+
+}

@@ -1,0 +1,7 @@
+namespace RenraRio.Api.Response
+{
+    public class UploadImageResponse : YouZanResponse
+    {
+        public UploadImageResponseDomain data { get; set; }
+    }
+}

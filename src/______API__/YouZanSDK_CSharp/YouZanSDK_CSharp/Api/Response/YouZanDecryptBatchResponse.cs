@@ -1,0 +1,9 @@
+using System.Collections.Generic;
+
+namespace RenraRio.Api.Response
+{
+        public class YouZanDecryptBatchResponse : YouZanResponse
+        {
+            public Dictionary<string, string> data { get; set; }
+        }
+}

@@ -1,0 +1,8 @@
+namespace RenraRio.Api.Response
+{
+        public class YouZanItemAddResponse : YouZanResponse
+        {
+            public YouZanItemAddResponseData data { get; set; }
+        }
+
+}

@@ -1,0 +1,6 @@
+namespace RenraRio.Api.Response
+{
+        public class YouZanLogisticsConfirmResponse : YouZanResponse
+        {
+        }
+}

@@ -1,0 +1,8 @@
+namespace RenraRio.Api.Response
+{
+        public class YouZanTradeDetailGetResponse : YouZanResponse
+        {
+            public Domain.TradeDetailResult data { get; set; }
+        }
+
+ }
