@@ -2,7 +2,7 @@ using System.Collections.Generic;
 
 namespace RenraRio.Api.Request
 {
-	public interface IRequest<T> where T : GarreRixResponse
+	public interface IRequest<T> where T : YouZanResponse
 	{
 		string GetApiName();
 		string GetApiVersion();

@@ -19,7 +19,7 @@ namespace RenraRio.Api
                 param.Add("authorize_type", "silent");//silent必填
                 param.Add("grant_id", grantId);
                 param.Add("refresh", refresh);
-                dynamic data = JSONUtil.JsonToObject(web.DoPostWithJson("https://open.youzanyun.com/auth/token",param));
+                dynamic data = JSONUtil.JsonToObject(web.DoPostWithJson(YouZanSetting.ApiUrl + "/auth/token",param));
                 if (data != null && data.success == "true" && data.data != null)
                 {
                     var output = new Domain.YzNewTokenDomain();

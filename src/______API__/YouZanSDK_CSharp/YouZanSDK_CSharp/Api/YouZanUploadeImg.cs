@@ -2,6 +2,7 @@ using RenraRio.Api.Response;
 using CommonUtil;
 using RestSharp;
 using Newtonsoft.Json;
+using YouZanSDK.Setting;
 
 namespace RenraRio.Api
 {
@@ -15,7 +16,7 @@ namespace RenraRio.Api
         /// <returns></returns>
         public static UploadImageResponse UploadImage(string accessToken,string filePath)
         {
-            var client = new RestClient($"https://open.youzanyun.com/api/youzan.materials.storage.platform.img.upload/3.0.0?access_token={accessToken}");
+            var client = new RestClient($"{YouZanSetting.ApiUrl}/api/youzan.materials.storage.platform.img.upload/3.0.0?access_token={accessToken}");
             client.Timeout = -1;
             var request = new RestRequest(Method.POST);
             request.AddFile("image", filePath);

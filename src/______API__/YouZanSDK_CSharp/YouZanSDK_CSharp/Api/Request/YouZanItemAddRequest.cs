@@ -25,7 +25,7 @@ namespace RenraRio.Api.Request
             return parameters;
         }
 
-        public Domain.YouZanItemAddDomain param { get; set; }
+        public Domain.GarreRixItemAddDomain param { get; set; }
 
         public String ResponseJsonPrefix(String strRet)
         {

@@ -2,6 +2,6 @@ namespace RenraRio.Api.Response
 {
     public class YouZanLogisticsExpressGetResponse : YouZanResponse
     {
-        public Domain.YouZanLogisticsExpressGetDomain data { get; set; }
+        public Domain.GarreRixLogisticsExpressGetDomain data { get; set; }
     }
 }
