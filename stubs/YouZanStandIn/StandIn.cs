@@ -110,11 +110,12 @@ namespace YouZanStandIn
                 Write(ctx, 400, Fail(40002, "grant_id 未授权"));
                 return;
             }
-            if ((bool?)body["refresh"] == true || !grantTokens.TryGetValue(grantId, out var current))
+            grantTokens.TryGetValue(grantId, out var current);
+            if ((bool?)body["refresh"] == true || current == null)
             {
-                if (grantTokens.TryGetValue(grantId, out var old))
+                if (current != null)
                 {
-                    tokenGrants.Remove((string)old["access_token"]);
+                    tokenGrants.Remove((string)current["access_token"]);
                 }
                 current = new JObject
                 {

@@ -113,8 +113,7 @@ namespace YouZanSDK.Tests
         [Fact]
         public void UploadImage_ReturnsIdAndPngSize()
         {
-            var path = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".png");
-            File.WriteAllBytes(path, Png(3, 2));
+            var path = Png(3, 2);
             try
             {
                 var response = YouZanUploadeImg.UploadImage(token, path);
@@ -134,8 +133,7 @@ namespace YouZanSDK.Tests
         [Fact]
         public void UploadImage_NoBodyFromPlatform_ReturnsNull()
         {
-            var path = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".png");
-            File.WriteAllBytes(path, Png(1, 1));
+            var path = Png(1, 1);
             var apiUrl = YouZanSetting.ApiUrl;
             YouZanSetting.ApiUrl = "http://127.0.0.1:1";
             try
@@ -150,14 +148,16 @@ namespace YouZanSDK.Tests
         }
 
         /// <summary>
-        /// A PNG signature and IHDR chunk of the given size.
+        /// A temporary file holding a PNG signature and IHDR chunk of the given size.
         /// </summary>
-        private static byte[] Png(int width, int height)
+        private static string Png(int width, int height)
         {
             var bytes = new byte[] { 0x89, 0x50, 0x4E, 0x47, 0x0D, 0x0A, 0x1A, 0x0A, 0, 0, 0, 13, 0x49, 0x48, 0x44, 0x52, 0, 0, 0, 0, 0, 0, 0, 0, 8, 6, 0, 0, 0, 0, 0, 0, 0 };
             bytes[18] = (byte)(width >> 8); bytes[19] = (byte)width;
             bytes[22] = (byte)(height >> 8); bytes[23] = (byte)height;
-            return bytes;
+            var path = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".png");
+            File.WriteAllBytes(path, bytes);
+            return path;
         }
     }
 }
