@@ -29,9 +29,16 @@ namespace YouZanExample
             Console.WriteLine($"token 过期时间: {DateTimeOffset.FromUnixTimeMilliseconds(token.Expires).LocalDateTime}");
 
             var express = YouZanClient.Execute(new YouZanLogisticsExpressGetRequest(), token.AccessToken);
-            foreach (var item in express.data.allExpress)
+            if (!express.success)
             {
-                Console.WriteLine($"快递公司 {item.id}: {item.name}");
+                Console.WriteLine($"快递公司: {express.message}");
+            }
+            else
+            {
+                foreach (var item in express.data.allExpress)
+                {
+                    Console.WriteLine($"快递公司 {item.id}: {item.name}");
+                }
             }
 
             var trade = YouZanClient.Execute(new YouZanTradeDetailGetRequest { tid = tid }, token.AccessToken);

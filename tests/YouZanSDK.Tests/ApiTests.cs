@@ -32,6 +32,7 @@ namespace YouZanSDK.Tests
             Assert.Equal("WAIT_SELLER_SEND_GOODS", info.order_info.status);
             Assert.Equal(5501, info.buyer_info.buyer_id);
             Assert.Equal(new[] { "2601201000000000011", "2601201000000000012" }, info.orders.Select(o => o.oid));
+            Assert.Equal(4398046511104, info.orders[1].item_type);
             Assert.NotEqual("王小明", info.address_info.receiver_name);
 
             var unknown = YouZanClient.Execute(new YouZanTradeDetailGetRequest { tid = "E0" }, token);
@@ -59,7 +60,7 @@ namespace YouZanSDK.Tests
         [Fact]
         public void ItemAdd_ReturnsNewItemAndRefusesNoTitle()
         {
-            var param = new GarreRixItemAddDomain { title = "新茶 500g", item_price_param = new ItemPriceParam { price = 9900 } };
+            var param = new GarreRixItemAddDomain { title = "新茶 500g", item_price_param = new ItemPriceParam { price = 9900 }, presale_param = new ItemAddPresale { pre_sale_type = 1, pre_sale_start = 1798761600000 } };
 
             var first = YouZanClient.Execute(new YouZanItemAddRequest { param = param }, token);
             var second = YouZanClient.Execute(new YouZanItemAddRequest { param = param }, token);

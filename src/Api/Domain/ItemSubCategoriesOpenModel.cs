@@ -19,6 +19,6 @@ namespace RenraRio.Api.Domain {
 	       /// <summary>
 	       /// 属性展示内容
 	       /// </summary>
-				     	public  long name { get; set; }
+				     	public  string name { get; set; }
 		    }
 }

@@ -19,7 +19,7 @@ namespace RenraRio.Api.Domain {
 	       /// <summary>
 	       /// 原货品id拆分标志（1普通、2拆分、8普通拆分、2048隔离拼团、33554432全球购、4398046511104微商城二维码）
 	       /// </summary>
-				     	public int item_type { get; set; }
+				     	public long item_type { get; set; }
 		    	
 	       /// <summary>
 	       /// 数量

@@ -516,7 +516,7 @@ namespace RenraRio.Api.Domain
 		/// <summary>
 		/// 预售开始时间
 		/// </summary>
-		public int pre_sale_start { get; set; }
+		public long pre_sale_start { get; set; }
 
 		/// <summary>
 		/// 预售方式，1.全款预售  2.定金预售
