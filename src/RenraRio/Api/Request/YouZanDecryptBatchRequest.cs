@@ -9,7 +9,7 @@ namespace RenraRio.Api.Request
         /// </summary>
         public class YouZanDecryptBatchRequest : IRequest<YouZanDecryptBatchResponse>
         {
-            #region IY2YunRequest 成员
+            #region IRequest 成员
 
             public string GetApiName()
             {
@@ -37,7 +37,7 @@ namespace RenraRio.Api.Request
             }
             #endregion
 
-            #region IY2YunRequest 成员
+            #region IRequest 成员
 
             public void Validate()
             {

@@ -6,7 +6,7 @@ namespace RenraRio.Api.Request
 {
     public class YouZanLogisticsConfirmRequest : IRequest<YouZanLogisticsConfirmResponse>
     {
-        #region IY2YunRequest 成员
+        #region IRequest 成员
 
         public string GetApiName()
         {
@@ -58,7 +58,7 @@ namespace RenraRio.Api.Request
         }
         #endregion
 
-        #region IY2YunRequest 成员
+        #region IRequest 成员
 
         public void Validate()
         {

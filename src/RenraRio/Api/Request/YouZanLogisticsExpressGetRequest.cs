@@ -6,7 +6,7 @@ namespace RenraRio.Api.Request
 {
         public class YouZanLogisticsExpressGetRequest : IRequest<YouZanLogisticsExpressGetResponse>
         {
-            #region IY2YunRequest 成员
+            #region IRequest 成员
 
             public string GetApiName()
             {
@@ -29,7 +29,7 @@ namespace RenraRio.Api.Request
             }
             #endregion
 
-            #region IY2YunRequest 成员
+            #region IRequest 成员
 
             public void Validate()
             {
