@@ -69,7 +69,7 @@ namespace RenraRio.Api.Domain {
 	       /// <summary>
 	       /// [整数] 商品ID
 	       /// </summary>
-				     	public string @alias { get; set; }
+				     	public string alias { get; set; }
 		    	
 	       /// <summary>
 	       /// [整数] 是否享受会员折扣

@@ -22,7 +22,7 @@ namespace RenraRio.Api.Domain {
 	       /// <summary>
 	       /// ID
 	       /// </summary>
-				     	public string @alias { get; set; }
+				     	public string alias { get; set; }
 		    	
 	       /// <summary>
 	       /// 分享链接

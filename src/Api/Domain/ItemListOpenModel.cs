@@ -44,7 +44,7 @@ namespace RenraRio.Api.Domain {
 	       /// <summary>
 	       /// 商品短链
 	       /// </summary>
-				     	public string @alias { get; set; }
+				     	public string alias { get; set; }
 		    	
 	       /// <summary>
 	       /// 商品标题
