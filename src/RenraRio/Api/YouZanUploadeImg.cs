@@ -23,8 +23,7 @@ namespace RenraRio.Api
             var responseData = client.Execute(request);
             if (responseData.Content != null && responseData.Content != "")
             {
-                var imgJson = JsonConvert.DeserializeObject<UploadImageResponse>(responseData.Content);
-                return imgJson;
+                return JsonConvert.DeserializeObject<UploadImageResponse>(responseData.Content);
             }
             return null;
         }
